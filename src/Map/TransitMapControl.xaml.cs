@@ -14,6 +14,8 @@ using System.Windows.Resources;
 using System.Net.Browser;
 using System.Windows.Markup;
 using Microsoft.VirtualEarth.MapControl;
+using RoutesCompletedEventArgs = SilverlightApp.NorvodexEAServices_BusReference.RoutesCompletedEventArgs;
+using StopsCompletedEventArgs = SilverlightApp.CleverServiceReference.StopsCompletedEventArgs;
 
 
 namespace SilverlightApp.Map
