@@ -33,7 +33,7 @@ namespace SilverlightApp.Map
             if (cursorLayer == null) return;
             cursorLayer.Children.Clear();
 
-            Location myLocation = this.mapControl.ViewportPointToLocation(e.GetPosition(null));
+            Location myLocation = this.mapControl.ViewportPointToLocation(e.GetPosition(this.mapControl));
 
             MapPolyline newLine = new MapPolyline();
             newLine.Locations = new LocationCollection();
@@ -82,7 +82,7 @@ namespace SilverlightApp.Map
             if (this.stops == null || this.stops.Count == 0)
                 return;
 
-            Location clickedLocation = this.mapControl.ViewportPointToLocation(e.GetPosition(null));
+            Location clickedLocation = this.mapControl.ViewportPointToLocation(e.GetPosition(this.mapControl));
 
             // The route query is asynchronous, so the popup built below hit-tests only the lines
             // already on the layers, not the answer to this click.
@@ -144,7 +144,7 @@ namespace SilverlightApp.Map
             if (pop > 0)
             {
                 //Show popup
-                Point pp = this.mapControl.LocationToViewportPoint(clickedLocation);
+                Point pp = e.GetPosition(null);
 
                 PopupControl pc = new PopupControl();
                 // A new Popup replaces the field each time, so closing the field always closes the
@@ -154,8 +154,8 @@ namespace SilverlightApp.Map
                 pc.InfoLabel.Text = popupString;
                 popup.IsOpen = true;
                 popup.HorizontalOffset = pp.X;
-                // The popup's offsets are viewport pixels and are placed 60 pixels above the
-                // click.
+                // A popup with no parent is placed from the content area's top-left, so its
+                // offsets are page pixels, 60 pixels above the click.
                 popup.VerticalOffset = pp.Y - 60;
 
                 DrawSelectedTrips(trips, Colors.Black);
