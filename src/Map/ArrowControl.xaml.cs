@@ -16,12 +16,15 @@ namespace SilverlightApp.Map
 
         public void useTransform(double x1, double y1, double x2, double y2)
         {
-            this.arrow.RenderTransform = new TransformGroup();
+            TransformGroup group = new TransformGroup();
+            this.arrow.RenderTransform = group;
 
             TranslateTransform tran = new TranslateTransform();
             RotateTransform rot = new RotateTransform();
             // Radians to degrees, as RotateTransform expects.
             rot.Angle = ArrowControl.getAngle(new Point(x1, y1), new Point(x2, y2), new Point(0, 0), new Point(1, 0)) / Math.PI * 180;
+            group.Children.Add(rot);
+            group.Children.Add(tran);
         }
 
         public static double getAngle(Point a, Point b, Point c, Point d)

@@ -400,8 +400,9 @@ namespace SilverlightApp.Map
             object r = null;
             System.Uri u = new Uri(FinalString, UriKind.Relative);
             StreamResourceInfo si = Application.GetResourceStream(u);
-            StreamReader sr = new StreamReader(si.Stream);
-            string XMLString = sr.ReadToEnd();
+            string XMLString;
+            using (StreamReader sr = new StreamReader(si.Stream))
+                XMLString = sr.ReadToEnd();
             r = XamlReader.Load(XMLString);
             return r;
         }
@@ -760,7 +761,7 @@ namespace SilverlightApp.Map
             }
 
 
-            LocationRect locrect = new LocationRect(min_lat, min_lon, max_lat, max_lon);
+            LocationRect locrect = new LocationRect(max_lat, min_lon, min_lat, max_lon);
 
             
             MapViewSpecification spec = this.mapControl.GetViewFromBoundingRectangle(locrect);
