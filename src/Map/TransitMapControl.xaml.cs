@@ -174,21 +174,21 @@ namespace SilverlightApp.Map
                 if (((double)stop.Lat >= clickedLocation.Latitude - GoCursorRadius) && ((double)stop.Lat <= clickedLocation.Latitude + GoCursorRadius) && ((double)stop.Lon >= clickedLocation.Longitude - GoCursorRadius) && ((double)stop.Lon <= clickedLocation.Longitude + GoCursorRadius))
                 {
 
-                    bool flag = true;
+                    bool selectable = true;
                     // While a route direction is shown, only stops on that direction can be
                     // selected.
                     if (currentAnthillDirection != null)
                     {
-                        flag = false;
+                        selectable = false;
                         foreach (Stop s in currentAnthillDirection.Stops)
                             if (s.StopID == stop.StopID)
                             {
-                                flag = true;
+                                selectable = true;
                                 break;
                             }
                     }
 
-                    if (flag)
+                    if (selectable)
                     {
                         this.SelectedStops.Add(stop);
                         stop.IsSelected = true;
@@ -642,7 +642,7 @@ namespace SilverlightApp.Map
                 {
                     this.direction0Ctr.Visibility = System.Windows.Visibility.Visible;
                     direction0Ctr.Content = e.Result.Direction0.TripHeadsign + " ( "+e.Result.Direction0.DirectionText+" ).";
-                    // Checking a radio fires direction1Ctr_Checked at once, before
+                    // Checking a radio fires directionCtr_Checked at once, before
                     // currentAnthillShapesInfo is replaced below, so the call after the assignment
                     // is what draws the new route.
                     direction0Ctr.IsChecked = true;
@@ -772,7 +772,7 @@ namespace SilverlightApp.Map
         #endregion
 
 
-        private void direction1Ctr_Checked(object sender, RoutedEventArgs e)
+        private void directionCtr_Checked(object sender, RoutedEventArgs e)
         {
             drawAnthillRoute();
         }
