@@ -207,7 +207,7 @@ namespace SilverlightApp.Map
         /// </summary>
         private const double GoCursorRadius = 0.0015; // 0.0015 = ~100m
 
-        private Point lastMousePosition; //foe mouse click detection
+        private Point lastMousePosition; //for mouse click detection
         #endregion
 
         #region Private members
@@ -397,14 +397,12 @@ namespace SilverlightApp.Map
         private object GetFromXaml(string file)
         {
             string FinalString = @"/SilverlightApp;component/Resources/" + file;
-            object r = null;
             System.Uri u = new Uri(FinalString, UriKind.Relative);
             StreamResourceInfo si = Application.GetResourceStream(u);
             string XMLString;
             using (StreamReader sr = new StreamReader(si.Stream))
                 XMLString = sr.ReadToEnd();
-            r = XamlReader.Load(XMLString);
-            return r;
+            return XamlReader.Load(XMLString);
         }
 
         bool IsInside(Location loc)
@@ -704,17 +702,14 @@ namespace SilverlightApp.Map
             stopsSelectedLayer.Children.Clear();
             if (d != null)
             {
-                Color color = Colors.Green;
-
-
                 MapPolyline newLine = new MapPolyline();
                 newLine.Locations = new LocationCollection();
                 for ( int n = 0; n < d.Shape.Count; n++)
                 {
                     ShapePoint shapePoint = d.Shape[n];
-                    newLine.Locations.Add(new Location((double)shapePoint.Lat, (double)shapePoint.Lon));
+                    newLine.Locations.Add(new Location(shapePoint.Lat, shapePoint.Lon));
                 }
-                newLine.Stroke = new SolidColorBrush(color);
+                newLine.Stroke = new SolidColorBrush(Colors.Green);
                 newLine.StrokeThickness = 2;
                 selectedRouteLayer.AddChild(newLine);
                 
